@@ -1,0 +1,11 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Services.Strong.Requirementsmanagement._2009_10.RequirementsManagement
+{
+	public class OpenStdNoteResponse
+	{
+		public ServiceData		SreviceData;
+		public OpenStdNoteContents[]		OpenNoteObjectsDetails = new OpenStdNoteContents[] { };
+
+	}	 
+}
