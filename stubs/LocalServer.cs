@@ -1,0 +1,166 @@
+// Stand-in for the Garsato SOA server that the REST binding talks to: an in-process server that
+// holds its objects in memory and uses a folder as its transient volume. Not the real server.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement;
+using Garsato.Schemas.Soa._2006_03.Base;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+
+namespace Garsato.Server
+{
+    public class LocalServer
+    {
+        private const string NULL_ID = Garsato.Soa.Client.Model.NullModelObject.NULL_ID;
+
+        /// <summary>An object the server holds.</summary>
+        private class Held
+        {
+            public string ClassName;
+            public Dictionary<string, string> Attributes = new Dictionary<string, string>();
+            public string Content = "";
+        }
+
+        private readonly string volumeFolder;
+        private readonly Dictionary<string, Held> objects = new Dictionary<string, Held>();
+        private int lastUid;
+
+        public LocalServer(string volumeFolder)
+        {
+            this.volumeFolder = volumeFolder;
+        }
+
+        /// <summary>Runs one operation of one port on its wire input and gives its wire response.</summary>
+        public object Invoke(string port, string operation, object input)
+        {
+            lock (objects)
+            {
+                switch (port + "." + operation)
+                {
+                    case "Requirementsmanagement-2007-01-RequirementsManagement.CreateOrUpdate":
+                        return CreateOrUpdate((CreateOrUpdateInput)input);
+                    default:
+                        throw new ServiceException("Unknown operation " + operation + " of port " + port + ".");
+                }
+            }
+        }
+
+        private CreateOrUpdateResponse CreateOrUpdate(CreateOrUpdateInput input)
+        {
+            CreateOrUpdateResponse response = new CreateOrUpdateResponse();
+            response.setServiceData(new ServiceData());
+            foreach (PartInfo part in input.getInfo())
+            {
+                CreateOrUpdateOutput output = new CreateOrUpdateOutput();
+                output.setClientId(part.getClientId());
+
+                ItemInfo itemInfo = part.getItemInput();
+                string itemType = itemInfo.getItemType() == "" ? "Item" : itemInfo.getItemType();
+                string item = CreateOrFind(itemInfo.getItem(), itemType, response.getServiceData());
+                SetAttribute(item, "item_id", itemInfo.getItemId());
+                SetAttribute(item, "object_name", itemInfo.getName());
+                SetAttribute(item, "object_desc", itemInfo.getDescription());
+                SetAttributes(item, itemInfo.getAttrList());
+                output.setItem(ToWire(item));
+                AddExtraObjects(itemInfo.getExtraObject(), output.getExtraItemObjs(), false, response.getServiceData());
+
+                ItemRevInfo revInfo = part.getItemRevInput();
+                string revision = CreateOrFind(revInfo.getItemRevision(), "ItemRevision", response.getServiceData());
+                SetAttribute(revision, "item_revision_id", revInfo.getRevId());
+                SetAttributes(revision, revInfo.getAttrList());
+                output.setItemRev(ToWire(revision));
+                AddExtraObjects(revInfo.getExtraObject(), output.getExtraItemRevObjs(), true, response.getServiceData());
+
+                foreach (DatasetInfo datasetInfo in part.getDatasetInput())
+                {
+                    DatasetOutput datasetOutput = new DatasetOutput();
+                    datasetOutput.setClientId(datasetInfo.getClientId());
+                    string dataset = CreateOrFind(datasetInfo.getDataset(), "Dataset", response.getServiceData());
+                    SetAttribute(dataset, "object_name", datasetInfo.getName());
+                    SetAttribute(dataset, "object_desc", datasetInfo.getDescription());
+                    SetAttribute(dataset, "object_type", datasetInfo.getType());
+                    SetAttributes(dataset, datasetInfo.getAttrList());
+                    datasetOutput.setDataset(ToWire(dataset));
+
+                    CommitDatasetFileInfoCAD commitInfo = new CommitDatasetFileInfoCAD();
+                    commitInfo.setDataset(ToWire(dataset));
+                    commitInfo.setCreateNewVersion(datasetInfo.CreateNewVersion);
+                    foreach (DatasetFileInfoCAD fileInfo in datasetInfo.getDatasetFileInfos())
+                    {
+                        DatasetFileTicketInfoCAD ticketInfo = new DatasetFileTicketInfoCAD();
+                        ticketInfo.setDatasetFileInfo(fileInfo);
+                        ticketInfo.setTicket(Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(fileInfo.getFileName()));
+                        commitInfo.getDatasetFileTicketInfos().Add(ticketInfo);
+                    }
+                    datasetOutput.getCommitInfo().Add(commitInfo);
+                    AddExtraObjects(datasetInfo.getExtraObject(), datasetOutput.getExtraObjs(), false, response.getServiceData());
+                    AddExtraObjects(datasetInfo.getNamedReferenceObjectInfos(), datasetOutput.getNamedRefObjs(), true, response.getServiceData());
+                    output.getDatasetOutput().Add(datasetOutput);
+                }
+                response.getOutput().Add(output);
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Each ExtraObjectInfo or NamedReferenceObjectInfo: a new object of its TypeName, or the given
+        /// Object, with its attributes set, added to outputs with its ClientId.
+        /// </summary>
+        private void AddExtraObjects(IList infos, IList outputs, bool cad, ServiceData serviceData)
+        {
+            foreach (ExtraObjectInfo info in infos)
+            {
+                string uid = CreateOrFind(info.getObject(), info.getTypeName(), serviceData);
+                SetAttributes(uid, info.getAttrNameValuePairs());
+                ExtraObjectOutput output = cad ? new ExtraObjectOutputCAD() : new ExtraObjectOutput();
+                output.setClientId(info.getClientId());
+                output.setObject(ToWire(uid));
+                outputs.Add(output);
+            }
+        }
+
+        /// <summary>The uid of the given object, or of a new object of that class when none is given.</summary>
+        private string CreateOrFind(ModelObject given, string className, ServiceData serviceData)
+        {
+            string uid = Find(given);
+            if (uid == null)
+            {
+                uid = "uid" + (++lastUid);
+                objects[uid] = new Held { ClassName = className };
+            }
+            serviceData.getObjects().Add(ToWire(uid));
+            return uid;
+        }
+
+        /// <summary>The uid of an object the server holds; null for no object.</summary>
+        private string Find(ModelObject wire)
+        {
+            if (wire.getUid() == NULL_ID)
+                return null;
+            if (!objects.ContainsKey(wire.getUid()))
+                throw new ServiceException("No object with uid " + wire.getUid() + ".");
+            return wire.getUid();
+        }
+
+        private ModelObject ToWire(string uid)
+        {
+            ModelObject wire = new ModelObject();
+            wire.setUid(uid ?? NULL_ID);
+            if (uid != null)
+                wire.setClassName(objects[uid].ClassName);
+            return wire;
+        }
+
+        private void SetAttribute(string uid, string name, string value)
+        {
+            objects[uid].Attributes[name] = value;
+        }
+
+        private void SetAttributes(string uid, IList attributeInfos)
+        {
+            foreach (AttributeInfo attribute in attributeInfos)
+                SetAttribute(uid, attribute.getName(), attribute.getValue());
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Services.Strong.Requirementsmanagement;
+using Garsato.Services.Strong.Requirementsmanagement._2007_01.RequirementsManagement;
+using Garsato.Soa.Client;
+using Xunit;
+using Internal = Garsato.Services.Internal.Strong.Requirementsmanagement;
+
+namespace Tests
+{
+    public class CreateOrUpdateTests
+    {
+        private static PartInfo Part(string clientId, string itemId)
+        {
+            PartInfo part = new PartInfo { ClientId = clientId };
+            part.ItemInput.ItemId = itemId;
+            part.ItemInput.Name = itemId + " name";
+            part.ItemRevInput.RevId = "A";
+            return part;
+        }
+
+        [Fact]
+        public void GetServiceGivesTheRestBindingForRestInAnyCaseOnly()
+        {
+            using Session rest = new Session("rest");
+            Assert.IsType<RequirementsManagementRestBindingStub>(RequirementsManagementService.getService(rest.Connection));
+            Assert.IsType<Internal.RequirementsManagementRestBindingStub>(Internal.RequirementsManagementService.getService(rest.Connection));
+
+            using Session soap = new Session("SOAP");
+            Assert.Throws<ArgumentOutOfRangeException>(() => RequirementsManagementService.getService(soap.Connection));
+            Assert.Throws<ArgumentOutOfRangeException>(() => Internal.RequirementsManagementService.getService(soap.Connection));
+        }
+
+        [Fact]
+        public void CreatesTwoPartsThenUpdatesTheFirstItemInPlace()
+        {
+            using Session session = new Session();
+            RequirementsManagementService service = RequirementsManagementService.getService(session.Connection);
+            PartInfo first = Part("part-1", "REQ-1");
+            first.DatasetInput = new[]
+            {
+                new DatasetInfo
+                {
+                    ClientId = "spec-1", Name = "spec", Type = "Text",
+                    DatasetFileInfos = new[] { new DatasetFileInfoCAD { ClientId = "file-1", FileName = "spec.txt" } },
+                    NamedReferenceObjectInfos = new[] { new NamedReferenceObjectInfo { ClientId = "ref-1", TypeName = "ImanFile" } },
+                },
+            };
+            first.ItemInput.ExtraObject = new[] { new ExtraObjectInfo { ClientId = "extra-1", TypeName = "Form" } };
+
+            CreateOrUpdateResponse created = service.CreateOrUpdate(new[] { first, Part("part-2", "REQ-2") });
+
+            Assert.Equal(new[] { "part-1", "part-2" }, Array.ConvertAll(created.Output, o => o.ClientId));
+            CreateOrUpdateOutput output = created.Output[0];
+            Assert.NotEqual(created.Output[1].Item.Uid, output.Item.Uid);
+            Assert.NotNull(output.ItemRev);
+            Assert.Equal("extra-1", output.ExtraItemObjs[0].ClientId);
+            DatasetOutput dataset = Assert.Single(output.DatasetOutput);
+            Assert.Equal("spec-1", dataset.ClientId);
+            Assert.Equal("ref-1", Assert.Single(dataset.NamedRefObjs).ClientId);
+            DatasetFileTicketInfoCAD ticket = Assert.Single(Assert.Single(dataset.CommitInfo).DatasetFileTicketInfos);
+            Assert.Equal("spec.txt", ticket.DatasetFileInfo.FileName);
+            Assert.NotEqual("", ticket.Ticket);
+
+            PartInfo update = Part("part-1", "REQ-1");
+            update.ItemInput.Item = output.Item;
+            CreateOrUpdateResponse updated = service.CreateOrUpdate(new[] { update });
+
+            Assert.Same(output.Item, updated.Output[0].Item);
+            Assert.NotEqual(output.ItemRev.Uid, updated.Output[0].ItemRev.Uid);
+        }
+
+        [Fact]
+        public void WithCachingOffAnObjectComesBackAsANewClientObject()
+        {
+            using Session session = new Session();
+            session.Connection.SetOption(Connection.OPT_CACHE_MODEL_OBJECTS, "false");
+            RequirementsManagementService service = RequirementsManagementService.getService(session.Connection);
+            PartInfo part = Part("part-1", "REQ-1");
+            part.ItemInput.Item = service.CreateOrUpdate(new[] { Part("part-1", "REQ-1") }).Output[0].Item;
+
+            Garsato.Soa.Client.Model.Strong.Item again = service.CreateOrUpdate(new[] { part }).Output[0].Item;
+
+            Assert.NotSame(part.ItemInput.Item, again);
+            Assert.Equal(part.ItemInput.Item.Uid, again.Uid);
+        }
+
+        [Fact]
+        public void AnObjectTheServerDoesNotHoldGivesAServiceException()
+        {
+            using Session one = new Session();
+            using Session other = new Session();
+            PartInfo part = Part("part-1", "REQ-1");
+            part.ItemInput.Item = RequirementsManagementService.getService(one.Connection).CreateOrUpdate(new[] { Part("part-1", "REQ-1") }).Output[0].Item;
+
+            Assert.Throws<ServiceException>(() => RequirementsManagementService.getService(other.Connection).CreateOrUpdate(new[] { part }));
+        }
+    }
+}
