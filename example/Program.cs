@@ -37,4 +37,11 @@ foreach (CreateOrUpdateOutput output in created.Output)
             foreach (DatasetFileTicketInfoCAD ticket in commit.DatasetFileTicketInfos)
                 Console.WriteLine($"  {dataset.ClientId}: dataset {dataset.Dataset.Uid}, {ticket.DatasetFileInfo.FileName} -> ticket {ticket.Ticket}");
 }
+
+// Sets the first revision's rich content from a file put in the volume, then reads it back.
+File.WriteAllText(Path.Combine(volume, "content.txt"), "The car stops within 40 m from 100 km/h.");
+SetContentInput content = new SetContentInput { ObjectToProcess = created.Output[0].ItemRev, TransientFileWriteTicket = "content.txt" };
+service.SetRichContent(new[] { content });
+GetRichContentResponse read = service.GetRichContent(new[] { new GetContentInput { ObjectToProcess = created.Output[0].ItemRev } });
+Console.WriteLine("content read back: " + File.ReadAllText(Path.Combine(volume, read.TransientFileReadTickets[0])));
 Directory.Delete(volume, true);

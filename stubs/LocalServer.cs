@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement;
 using Garsato.Schemas.Soa._2006_03.Base;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
@@ -40,6 +41,14 @@ namespace Garsato.Server
                 {
                     case "Requirementsmanagement-2007-01-RequirementsManagement.CreateOrUpdate":
                         return CreateOrUpdate((CreateOrUpdateInput)input);
+                    case "Requirementsmanagement-2007-01-RequirementsManagement.SetRichContent":
+                        return SetRichContent((SetRichContentInput)input);
+                    case "Requirementsmanagement-2007-01-RequirementsManagement.GetRichContent":
+                        return GetRichContent((GetRichContentInput)input);
+                    case "Requirementsmanagement-2007-01-RequirementsManagement.ImportFromApplication":
+                        return ImportFromApplication((ImportFromApplicationInput)input);
+                    case "Requirementsmanagement-2007-01-RequirementsManagement.ExportToApplication":
+                        return ExportToApplication((ExportToApplicationInput)input);
                     default:
                         throw new ServiceException("Unknown operation " + operation + " of port " + port + ".");
                 }
@@ -103,6 +112,67 @@ namespace Garsato.Server
             return response;
         }
 
+        private SetRichContentResponse SetRichContent(SetRichContentInput input)
+        {
+            SetRichContentResponse response = new SetRichContentResponse();
+            response.setServiceData(new ServiceData());
+            foreach (SetContentInput content in input.getInputs())
+            {
+                string uid = Find(content.getObjectToProcess());
+                objects[uid].Content = ReadWriteTicket(content.getTransientFileWriteTicket());
+                response.getResultObjects().Add(ToWire(uid));
+                response.getServiceData().getObjects().Add(ToWire(uid));
+            }
+            return response;
+        }
+
+        private GetRichContentResponse GetRichContent(GetRichContentInput input)
+        {
+            GetRichContentResponse response = new GetRichContentResponse();
+            response.setServiceData(new ServiceData());
+            foreach (GetContentInput content in input.getInputs())
+                response.getTransientFileReadTickets().Add(NewReadTicket(objects[Find(content.getObjectToProcess())].Content));
+            return response;
+        }
+
+        private ImportFromApplicationResponse ImportFromApplication(ImportFromApplicationInput input)
+        {
+            ImportFromApplicationResponse response = new ImportFromApplicationResponse();
+            response.setServiceData(new ServiceData());
+            foreach (ImportFromApplicationInputData data in input.getInputs())
+            {
+                string text = ReadWriteTicket(data.getTransientFileWriteTicket());
+                foreach (string line in text.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                {
+                    string uid = CreateOrFind(null, data.getCreateSpecElementType(), response.getServiceData());
+                    SetAttribute(uid, "object_name", line);
+                    objects[uid].Content = line;
+                    response.getResultObjects().Add(ToWire(uid));
+                }
+            }
+            return response;
+        }
+
+        private ExportToApplicationResponse ExportToApplication(ExportToApplicationInput input)
+        {
+            ExportToApplicationResponse response = new ExportToApplicationResponse();
+            response.setServiceData(new ServiceData());
+            foreach (ExportToApplicationInputData data in input.getInputs())
+            {
+                StringBuilder text = new StringBuilder();
+                foreach (ModelObject exported in data.getObjectsToExport())
+                {
+                    Dictionary<string, string> attributes = objects[Find(exported)].Attributes;
+                    List<string> values = new List<string>();
+                    foreach (string name in data.getAttributesToExport())
+                        values.Add(attributes.TryGetValue(name, out string value) ? value : "");
+                    text.Append(string.Join("\t", values)).Append('\n');
+                }
+                response.getTransientFileReadTickets().Add(NewReadTicket(text.ToString()));
+            }
+            return response;
+        }
+
         /// <summary>
         /// Each ExtraObjectInfo or NamedReferenceObjectInfo: a new object of its TypeName, or the given
         /// Object, with its attributes set, added to outputs with its ClientId.
@@ -123,7 +193,7 @@ namespace Garsato.Server
         /// <summary>The uid of the given object, or of a new object of that class when none is given.</summary>
         private string CreateOrFind(ModelObject given, string className, ServiceData serviceData)
         {
-            string uid = Find(given);
+            string uid = given == null || given.getUid() == NULL_ID ? null : Find(given);
             if (uid == null)
             {
                 uid = "uid" + (++lastUid);
@@ -133,14 +203,29 @@ namespace Garsato.Server
             return uid;
         }
 
-        /// <summary>The uid of an object the server holds; null for no object.</summary>
+        /// <summary>The uid of an object the server holds.</summary>
         private string Find(ModelObject wire)
         {
-            if (wire.getUid() == NULL_ID)
-                return null;
             if (!objects.ContainsKey(wire.getUid()))
                 throw new ServiceException("No object with uid " + wire.getUid() + ".");
             return wire.getUid();
+        }
+
+        /// <summary>The text of the file that a write ticket names.</summary>
+        private string ReadWriteTicket(string ticket)
+        {
+            string path = Path.Combine(volumeFolder, ticket);
+            if (!File.Exists(path))
+                throw new ServiceException("No file for write ticket " + ticket + ".");
+            return File.ReadAllText(path);
+        }
+
+        /// <summary>A read ticket to a new file holding that text.</summary>
+        private string NewReadTicket(string text)
+        {
+            string ticket = Guid.NewGuid().ToString("N") + ".txt";
+            File.WriteAllText(Path.Combine(volumeFolder, ticket), text);
+            return ticket;
         }
 
         private ModelObject ToWire(string uid)

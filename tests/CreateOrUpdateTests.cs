@@ -10,15 +10,6 @@ namespace Tests
 {
     public class CreateOrUpdateTests
     {
-        private static PartInfo Part(string clientId, string itemId)
-        {
-            PartInfo part = new PartInfo { ClientId = clientId };
-            part.ItemInput.ItemId = itemId;
-            part.ItemInput.Name = itemId + " name";
-            part.ItemRevInput.RevId = "A";
-            return part;
-        }
-
         [Fact]
         public void GetServiceGivesTheRestBindingForRestInAnyCaseOnly()
         {
@@ -36,7 +27,7 @@ namespace Tests
         {
             using Session session = new Session();
             RequirementsManagementService service = RequirementsManagementService.getService(session.Connection);
-            PartInfo first = Part("part-1", "REQ-1");
+            PartInfo first = Session.Part("part-1", "REQ-1");
             first.DatasetInput = new[]
             {
                 new DatasetInfo
@@ -48,7 +39,7 @@ namespace Tests
             };
             first.ItemInput.ExtraObject = new[] { new ExtraObjectInfo { ClientId = "extra-1", TypeName = "Form" } };
 
-            CreateOrUpdateResponse created = service.CreateOrUpdate(new[] { first, Part("part-2", "REQ-2") });
+            CreateOrUpdateResponse created = service.CreateOrUpdate(new[] { first, Session.Part("part-2", "REQ-2") });
 
             Assert.Equal(new[] { "part-1", "part-2" }, Array.ConvertAll(created.Output, o => o.ClientId));
             CreateOrUpdateOutput output = created.Output[0];
@@ -62,11 +53,17 @@ namespace Tests
             Assert.Equal("spec.txt", ticket.DatasetFileInfo.FileName);
             Assert.NotEqual("", ticket.Ticket);
 
-            PartInfo update = Part("part-1", "REQ-1");
+            PartInfo update = Session.Part("part-1", "REQ-1");
             update.ItemInput.Item = output.Item;
+            update.ItemInput.Name = "renamed";
             CreateOrUpdateResponse updated = service.CreateOrUpdate(new[] { update });
+            ExportToApplicationResponse exported = service.ExportToApplication(new[]
+            {
+                new ExportToApplicationInputData { ObjectsToExport = new[] { output.Item }, AttributesToExport = new[] { "item_id", "object_name" } },
+            });
 
             Assert.Same(output.Item, updated.Output[0].Item);
+            Assert.Equal("REQ-1\trenamed\n", session.Read(exported.TransientFileReadTickets[0]));
             Assert.NotEqual(output.ItemRev.Uid, updated.Output[0].ItemRev.Uid);
         }
 
@@ -75,11 +72,10 @@ namespace Tests
         {
             using Session session = new Session();
             session.Connection.SetOption(Connection.OPT_CACHE_MODEL_OBJECTS, "false");
-            RequirementsManagementService service = RequirementsManagementService.getService(session.Connection);
-            PartInfo part = Part("part-1", "REQ-1");
-            part.ItemInput.Item = service.CreateOrUpdate(new[] { Part("part-1", "REQ-1") }).Output[0].Item;
+            PartInfo part = Session.Part("part-1", "REQ-1");
+            part.ItemInput.Item = session.CreateParts("REQ-1")[0].Item;
 
-            Garsato.Soa.Client.Model.Strong.Item again = service.CreateOrUpdate(new[] { part }).Output[0].Item;
+            Garsato.Soa.Client.Model.Strong.Item again = session.Service.CreateOrUpdate(new[] { part }).Output[0].Item;
 
             Assert.NotSame(part.ItemInput.Item, again);
             Assert.Equal(part.ItemInput.Item.Uid, again.Uid);
@@ -90,10 +86,10 @@ namespace Tests
         {
             using Session one = new Session();
             using Session other = new Session();
-            PartInfo part = Part("part-1", "REQ-1");
-            part.ItemInput.Item = RequirementsManagementService.getService(one.Connection).CreateOrUpdate(new[] { Part("part-1", "REQ-1") }).Output[0].Item;
+            PartInfo part = Session.Part("part-1", "REQ-1");
+            part.ItemInput.Item = one.CreateParts("REQ-1")[0].Item;
 
-            Assert.Throws<ServiceException>(() => RequirementsManagementService.getService(other.Connection).CreateOrUpdate(new[] { part }));
+            Assert.Throws<ServiceException>(() => other.Service.CreateOrUpdate(new[] { part }));
         }
     }
 }
