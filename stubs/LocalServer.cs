@@ -6,14 +6,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement;
+using Garsato.Schemas.Requirementsmanagement._2009_10.Requirementsmanagement;
 using Garsato.Schemas.Soa._2006_03.Base;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
+using GetContentInput1 = Garsato.Schemas.Requirementsmanagement._2008_06.Requirementsmanagement.GetContentInput1;
 
 namespace Garsato.Server
 {
     public class LocalServer
     {
         private const string NULL_ID = Garsato.Soa.Client.Model.NullModelObject.NULL_ID;
+        private const string STANDARD_NOTE = "Fnd0ParamReqmentRevision";
 
         /// <summary>An object the server holds.</summary>
         private class Held
@@ -21,6 +24,7 @@ namespace Garsato.Server
             public string ClassName;
             public Dictionary<string, string> Attributes = new Dictionary<string, string>();
             public string Content = "";
+            public OrderedDictionary<string, List<string>> Parameters = new OrderedDictionary<string, List<string>>();
         }
 
         private readonly string volumeFolder;
@@ -44,11 +48,16 @@ namespace Garsato.Server
                     case "Requirementsmanagement-2007-01-RequirementsManagement.SetRichContent":
                         return SetRichContent((SetRichContentInput)input);
                     case "Requirementsmanagement-2007-01-RequirementsManagement.GetRichContent":
+                    case "Requirementsmanagement-2008-06-RequirementsManagement.GetRichContent":
                         return GetRichContent((GetRichContentInput)input);
                     case "Requirementsmanagement-2007-01-RequirementsManagement.ImportFromApplication":
                         return ImportFromApplication((ImportFromApplicationInput)input);
                     case "Requirementsmanagement-2007-01-RequirementsManagement.ExportToApplication":
                         return ExportToApplication((ExportToApplicationInput)input);
+                    case "Requirementsmanagement-2009-10-RequirementsManagement.SetStdNote":
+                        return SetStdNote((SetStdNoteInput)input);
+                    case "Requirementsmanagement-2009-10-RequirementsManagement.OpenStdNote":
+                        return OpenStdNote((OpenStdNoteInput)input);
                     default:
                         throw new ServiceException("Unknown operation " + operation + " of port " + port + ".");
                 }
@@ -131,7 +140,11 @@ namespace Garsato.Server
             GetRichContentResponse response = new GetRichContentResponse();
             response.setServiceData(new ServiceData());
             foreach (GetContentInput content in input.getInputs())
-                response.getTransientFileReadTickets().Add(NewReadTicket(objects[Find(content.getObjectToProcess())].Content));
+            {
+                Held held = objects[Find(content.getObjectToProcess())];
+                bool applyTemplates = content is GetContentInput1 withTemplates && withTemplates.ApplyTemplates && held.ClassName == STANDARD_NOTE;
+                response.getTransientFileReadTickets().Add(NewReadTicket(applyTemplates ? NoteText(held) : held.Content));
+            }
             return response;
         }
 
@@ -169,6 +182,59 @@ namespace Garsato.Server
                     text.Append(string.Join("\t", values)).Append('\n');
                 }
                 response.getTransientFileReadTickets().Add(NewReadTicket(text.ToString()));
+            }
+            return response;
+        }
+
+        private SetStdNoteResponse SetStdNote(SetStdNoteInput input)
+        {
+            SetStdNoteResponse response = new SetStdNoteResponse();
+            response.setServiceData(new ServiceData());
+            foreach (SetStdNoteDetails details in input.getInput())
+            {
+                StdNoteInput note = details.getInputNoteDetails();
+                if (note.getStandardNote().getUid() != NULL_ID)
+                    StandardNote(note.getStandardNote(), "210070");
+                string uid = CreateOrFind(note.getStandardNote(), STANDARD_NOTE, response.getServiceData());
+                foreach (SetStdNoteParameters parameter in details.getValues())
+                {
+                    if (!objects[uid].Parameters.ContainsKey(parameter.getParameter()))
+                        objects[uid].Parameters[parameter.getParameter()] = new List<string>();
+                    objects[uid].Parameters[parameter.getParameter()].Add(parameter.getValue());
+                }
+                SetStdNoteResult result = new SetStdNoteResult();
+                result.setClientId(note.getClientId());
+                result.setStandardNote(ToWire(uid));
+                result.setNoteText(NoteText(objects[uid]));
+                response.getResultObjects().Add(result);
+            }
+            return response;
+        }
+
+        private OpenStdNoteResponse OpenStdNote(OpenStdNoteInput input)
+        {
+            OpenStdNoteResponse response = new OpenStdNoteResponse();
+            response.setServiceData(new ServiceData());
+            foreach (StdNoteInput note in input.getInput())
+            {
+                string uid = StandardNote(note.getStandardNote(), "210072");
+                note.setStandardNote(ToWire(uid));
+                if (note.getStdNoteRelation().getUid() != NULL_ID)
+                    note.setStdNoteRelation(ToWire(Find(note.getStdNoteRelation())));
+                OpenStdNoteContents contents = new OpenStdNoteContents();
+                contents.setClientId(note.getClientId());
+                contents.setInputDetails(note);
+                foreach (KeyValuePair<string, List<string>> parameter in objects[uid].Parameters)
+                {
+                    GetStdNoteParamAndValues values = new GetStdNoteParamAndValues();
+                    values.setParameter(parameter.Key);
+                    values.setValues(new ArrayList(parameter.Value));
+                    values.setAssignedValue(parameter.Value[parameter.Value.Count - 1]);
+                    contents.getParametersOnRelation().Add(values);
+                }
+                contents.setNoteText(NoteText(objects[uid]));
+                contents.setTemplateText(objects[uid].Content);
+                response.getOpenNoteObjectsDetails().Add(contents);
             }
             return response;
         }
@@ -211,6 +277,23 @@ namespace Garsato.Server
             return wire.getUid();
         }
 
+        /// <summary>The uid of a standard note the server holds; else a ServiceException with that error code.</summary>
+        private string StandardNote(ModelObject wire, string errorCode)
+        {
+            if (!objects.TryGetValue(wire.getUid(), out Held held) || held.ClassName != STANDARD_NOTE)
+                throw new ServiceException(errorCode + ": " + wire.getUid() + " is not a standard note.");
+            return wire.getUid();
+        }
+
+        /// <summary>A standard note's text: its template with each {Name} given that parameter's last value.</summary>
+        private static string NoteText(Held note)
+        {
+            string text = note.Content;
+            foreach (KeyValuePair<string, List<string>> parameter in note.Parameters)
+                text = text.Replace("{" + parameter.Key + "}", parameter.Value[parameter.Value.Count - 1]);
+            return text;
+        }
+
         /// <summary>The text of the file that a write ticket names.</summary>
         private string ReadWriteTicket(string ticket)
         {
@@ -231,9 +314,8 @@ namespace Garsato.Server
         private ModelObject ToWire(string uid)
         {
             ModelObject wire = new ModelObject();
-            wire.setUid(uid ?? NULL_ID);
-            if (uid != null)
-                wire.setClassName(objects[uid].ClassName);
+            wire.setUid(uid);
+            wire.setClassName(objects[uid].ClassName);
             return wire;
         }
 
