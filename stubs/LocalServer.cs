@@ -4,7 +4,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
+using Garsato.Schemas.Internal.Requirementsmanagement._2009_10.Requirementsmanagement;
 using Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement;
 using Garsato.Schemas.Requirementsmanagement._2009_10.Requirementsmanagement;
 using Garsato.Schemas.Soa._2006_03.Base;
@@ -58,6 +60,8 @@ namespace Garsato.Server
                         return SetStdNote((SetStdNoteInput)input);
                     case "Requirementsmanagement-2009-10-RequirementsManagement.OpenStdNote":
                         return OpenStdNote((OpenStdNoteInput)input);
+                    case "Internal-Requirementsmanagement-2009-10-RequirementsManagement.ImportUnmanagedData":
+                        return ImportUnmanagedData((ImportUnmanagedDataInput)input);
                     default:
                         throw new ServiceException("Unknown operation " + operation + " of port " + port + ".");
                 }
@@ -176,10 +180,7 @@ namespace Garsato.Server
                 foreach (ModelObject exported in data.getObjectsToExport())
                 {
                     Dictionary<string, string> attributes = objects[Find(exported)].Attributes;
-                    List<string> values = new List<string>();
-                    foreach (string name in data.getAttributesToExport())
-                        values.Add(attributes.TryGetValue(name, out string value) ? value : "");
-                    text.Append(string.Join("\t", values)).Append('\n');
+                    text.Append(string.Join("\t", data.getAttributesToExport().Cast<string>().Select(name => attributes.GetValueOrDefault(name, "")))).Append('\n');
                 }
                 response.getTransientFileReadTickets().Add(NewReadTicket(text.ToString()));
             }
@@ -198,9 +199,9 @@ namespace Garsato.Server
                 string uid = CreateOrFind(note.getStandardNote(), STANDARD_NOTE, response.getServiceData());
                 foreach (SetStdNoteParameters parameter in details.getValues())
                 {
-                    if (!objects[uid].Parameters.ContainsKey(parameter.getParameter()))
-                        objects[uid].Parameters[parameter.getParameter()] = new List<string>();
-                    objects[uid].Parameters[parameter.getParameter()].Add(parameter.getValue());
+                    if (!objects[uid].Parameters.TryGetValue(parameter.getParameter(), out List<string> values))
+                        objects[uid].Parameters[parameter.getParameter()] = values = new List<string>();
+                    values.Add(parameter.getValue());
                 }
                 SetStdNoteResult result = new SetStdNoteResult();
                 result.setClientId(note.getClientId());
@@ -237,6 +238,43 @@ namespace Garsato.Server
                 response.getOpenNoteObjectsDetails().Add(contents);
             }
             return response;
+        }
+
+        private ImportUnmanagedDataResponse ImportUnmanagedData(ImportUnmanagedDataInput input)
+        {
+            ImportUnmanagedDataResponse response = new ImportUnmanagedDataResponse();
+            response.setServiceData(new ServiceData());
+            StringBuilder log = new StringBuilder();
+            foreach (RelativeStructureParentInfo parent in input.getRelativeStructParent())
+            {
+                string parentUid = Import(parent.getParentID(), parent.getObjectType(), parent.getParentAttrList(), response);
+                log.Append(parent.getActionRequired() + "\t" + parent.getParentID() + "\t" + parent.getObjectType() + "\n");
+                foreach (RelativeStructureChildInfo child in parent.getChildInfo())
+                {
+                    string childUid = Import(child.getChildID(), child.getObjectType(), child.getChildAttrList(), response);
+                    string related = objects[parentUid].Attributes.GetValueOrDefault(child.getRelationType(), "");
+                    if (!related.Split(',').Contains(childUid))
+                        SetAttribute(parentUid, child.getRelationType(), related == "" ? childUid : related + "," + childUid);
+                    log.Append(child.getActionRequired() + "\t" + child.getChildID() + "\t" + child.getRelationType() + "\n");
+                }
+            }
+            response.getTransientFileReadTickets().Add(NewReadTicket(log.ToString()));
+            return response;
+        }
+
+        /// <summary>
+        /// The object whose item_id is that id, or a new object of that class, given those attributes
+        /// (a key's values joined by ",") and listed as modified.
+        /// </summary>
+        private string Import(string id, string objectType, IList attributes, ImportUnmanagedDataResponse response)
+        {
+            string uid = objects.FirstOrDefault(o => o.Value.Attributes.GetValueOrDefault("item_id") == id).Key;
+            uid = CreateOrFind(uid == null ? null : ToWire(uid), objectType, response.getServiceData());
+            SetAttribute(uid, "item_id", id);
+            foreach (AttrMap attribute in attributes)
+                SetAttribute(uid, attribute.getKey(), string.Join(",", attribute.getValue().ToArray()));
+            response.getModifiedObjectList().Add(uid);
+            return uid;
         }
 
         /// <summary>
