@@ -71,7 +71,6 @@ namespace Garsato.Server
         private CreateOrUpdateResponse CreateOrUpdate(CreateOrUpdateInput input)
         {
             CreateOrUpdateResponse response = new CreateOrUpdateResponse();
-            response.setServiceData(new ServiceData());
             foreach (PartInfo part in input.getInfo())
             {
                 CreateOrUpdateOutput output = new CreateOrUpdateOutput();
@@ -128,7 +127,6 @@ namespace Garsato.Server
         private SetRichContentResponse SetRichContent(SetRichContentInput input)
         {
             SetRichContentResponse response = new SetRichContentResponse();
-            response.setServiceData(new ServiceData());
             foreach (SetContentInput content in input.getInputs())
             {
                 string uid = Find(content.getObjectToProcess());
@@ -142,7 +140,6 @@ namespace Garsato.Server
         private GetRichContentResponse GetRichContent(GetRichContentInput input)
         {
             GetRichContentResponse response = new GetRichContentResponse();
-            response.setServiceData(new ServiceData());
             foreach (GetContentInput content in input.getInputs())
             {
                 Held held = objects[Find(content.getObjectToProcess())];
@@ -155,7 +152,6 @@ namespace Garsato.Server
         private ImportFromApplicationResponse ImportFromApplication(ImportFromApplicationInput input)
         {
             ImportFromApplicationResponse response = new ImportFromApplicationResponse();
-            response.setServiceData(new ServiceData());
             foreach (ImportFromApplicationInputData data in input.getInputs())
             {
                 string text = ReadWriteTicket(data.getTransientFileWriteTicket());
@@ -173,7 +169,6 @@ namespace Garsato.Server
         private ExportToApplicationResponse ExportToApplication(ExportToApplicationInput input)
         {
             ExportToApplicationResponse response = new ExportToApplicationResponse();
-            response.setServiceData(new ServiceData());
             foreach (ExportToApplicationInputData data in input.getInputs())
             {
                 StringBuilder text = new StringBuilder();
@@ -190,7 +185,6 @@ namespace Garsato.Server
         private SetStdNoteResponse SetStdNote(SetStdNoteInput input)
         {
             SetStdNoteResponse response = new SetStdNoteResponse();
-            response.setServiceData(new ServiceData());
             foreach (SetStdNoteDetails details in input.getInput())
             {
                 StdNoteInput note = details.getInputNoteDetails();
@@ -215,7 +209,6 @@ namespace Garsato.Server
         private OpenStdNoteResponse OpenStdNote(OpenStdNoteInput input)
         {
             OpenStdNoteResponse response = new OpenStdNoteResponse();
-            response.setServiceData(new ServiceData());
             foreach (StdNoteInput note in input.getInput())
             {
                 string uid = StandardNote(note.getStandardNote(), "210072");
@@ -243,7 +236,6 @@ namespace Garsato.Server
         private ImportUnmanagedDataResponse ImportUnmanagedData(ImportUnmanagedDataInput input)
         {
             ImportUnmanagedDataResponse response = new ImportUnmanagedDataResponse();
-            response.setServiceData(new ServiceData());
             StringBuilder log = new StringBuilder();
             foreach (RelativeStructureParentInfo parent in input.getRelativeStructParent())
             {

@@ -94,9 +94,8 @@ namespace Garsato.Schemas.Internal.Requirementsmanagement._2009_10.Requirementsm
 
     public class ImportUnmanagedDataResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList transientFileReadTickets = new ArrayList();
         public ArrayList getTransientFileReadTickets() { return transientFileReadTickets; }

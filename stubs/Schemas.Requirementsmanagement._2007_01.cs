@@ -24,9 +24,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement
 
     public class SetRichContentResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList resultObjects = new ArrayList();
         public ArrayList getResultObjects() { return resultObjects; }
@@ -57,9 +56,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement
 
     public class GetRichContentResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList transientFileReadTickets = new ArrayList();
         public ArrayList getTransientFileReadTickets() { return transientFileReadTickets; }
@@ -362,9 +360,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement
 
     public class CreateOrUpdateResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList output = new ArrayList();
         public ArrayList getOutput() { return output; }
@@ -395,9 +392,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement
 
     public class ImportFromApplicationResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList resultObjects = new ArrayList();
         public ArrayList getResultObjects() { return resultObjects; }
@@ -432,9 +428,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement
 
     public class ExportToApplicationResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList transientFileReadTickets = new ArrayList();
         public ArrayList getTransientFileReadTickets() { return transientFileReadTickets; }

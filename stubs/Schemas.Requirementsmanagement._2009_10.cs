@@ -77,9 +77,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2009_10.Requirementsmanagement
 
     public class OpenStdNoteResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList openNoteObjectsDetails = new ArrayList();
         public ArrayList getOpenNoteObjectsDetails() { return openNoteObjectsDetails; }
@@ -121,9 +120,8 @@ namespace Garsato.Schemas.Requirementsmanagement._2009_10.Requirementsmanagement
 
     public class SetStdNoteResponse
     {
-        private ServiceData serviceData;
+        private ServiceData serviceData = new ServiceData();
         public ServiceData getServiceData() { return serviceData; }
-        public void setServiceData(ServiceData value) { serviceData = value; }
 
         private ArrayList resultObjects = new ArrayList();
         public ArrayList getResultObjects() { return resultObjects; }
