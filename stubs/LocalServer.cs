@@ -77,8 +77,8 @@ namespace Garsato.Server
                 output.setClientId(part.getClientId());
 
                 ItemInfo itemInfo = part.getItemInput();
-                string itemType = itemInfo.getItemType() == "" ? "Item" : itemInfo.getItemType();
-                string item = CreateOrFind(itemInfo.getItem(), itemType, response.getServiceData());
+                string item = CreateOrFind(itemInfo.getItem(), "Item", response.getServiceData());
+                SetAttribute(item, "object_type", itemInfo.getItemType() == "" ? "Item" : itemInfo.getItemType());
                 SetAttribute(item, "item_id", itemInfo.getItemId());
                 SetAttribute(item, "object_name", itemInfo.getName());
                 SetAttribute(item, "object_desc", itemInfo.getDescription());

@@ -38,8 +38,10 @@ namespace Tests
                 },
             };
             first.ItemInput.ExtraObject = new[] { new ExtraObjectInfo { ClientId = "extra-1", TypeName = "Form" } };
+            PartInfo second = Session.Part("part-2", "REQ-2");
+            second.ItemInput.ItemType = "Requirement";
 
-            CreateOrUpdateResponse created = service.CreateOrUpdate(new[] { first, Session.Part("part-2", "REQ-2") });
+            CreateOrUpdateResponse created = service.CreateOrUpdate(new[] { first, second });
 
             Assert.Equal(new[] { "part-1", "part-2" }, Array.ConvertAll(created.Output, o => o.ClientId));
             CreateOrUpdateOutput output = created.Output[0];
@@ -52,6 +54,12 @@ namespace Tests
             DatasetFileTicketInfoCAD ticket = Assert.Single(Assert.Single(dataset.CommitInfo).DatasetFileTicketInfos);
             Assert.Equal("spec.txt", ticket.DatasetFileInfo.FileName);
             Assert.NotEqual("", ticket.Ticket);
+            Assert.IsType<Garsato.Soa.Client.Model.Strong.Item>(created.Output[1].Item);
+            ExportToApplicationResponse exportedType = service.ExportToApplication(new[]
+            {
+                new ExportToApplicationInputData { ObjectsToExport = new[] { created.Output[1].Item }, AttributesToExport = new[] { "object_type" } },
+            });
+            Assert.Equal("Requirement\n", session.Read(exportedType.TransientFileReadTickets[0]));
 
             PartInfo update = Session.Part("part-1", "REQ-1");
             update.ItemInput.Item = output.Item;
