@@ -78,7 +78,7 @@ namespace Garsato.Server
 
                 ItemInfo itemInfo = part.getItemInput();
                 string item = CreateOrFind(itemInfo.getItem(), "Item", response.getServiceData());
-                SetAttribute(item, "object_type", itemInfo.getItemType() == "" ? "Item" : itemInfo.getItemType());
+                objects[item].Attributes.TryAdd("object_type", itemInfo.getItemType() == "" ? "Item" : itemInfo.getItemType());
                 SetAttribute(item, "item_id", itemInfo.getItemId());
                 SetAttribute(item, "object_name", itemInfo.getName());
                 SetAttribute(item, "object_desc", itemInfo.getDescription());

@@ -55,23 +55,23 @@ namespace Tests
             Assert.Equal("spec.txt", ticket.DatasetFileInfo.FileName);
             Assert.NotEqual("", ticket.Ticket);
             Assert.IsType<Garsato.Soa.Client.Model.Strong.Item>(created.Output[1].Item);
-            ExportToApplicationResponse exportedType = service.ExportToApplication(new[]
-            {
-                new ExportToApplicationInputData { ObjectsToExport = new[] { created.Output[1].Item }, AttributesToExport = new[] { "object_type" } },
-            });
-            Assert.Equal("Requirement\n", session.Read(exportedType.TransientFileReadTickets[0]));
 
             PartInfo update = Session.Part("part-1", "REQ-1");
             update.ItemInput.Item = output.Item;
             update.ItemInput.Name = "renamed";
-            CreateOrUpdateResponse updated = service.CreateOrUpdate(new[] { update });
+            PartInfo secondUpdate = Session.Part("part-2", "REQ-2");
+            secondUpdate.ItemInput.Item = created.Output[1].Item;
+            CreateOrUpdateResponse updated = service.CreateOrUpdate(new[] { update, secondUpdate });
             ExportToApplicationResponse exported = service.ExportToApplication(new[]
             {
-                new ExportToApplicationInputData { ObjectsToExport = new[] { output.Item }, AttributesToExport = new[] { "item_id", "object_name" } },
+                new ExportToApplicationInputData
+                {
+                    ObjectsToExport = new[] { output.Item, created.Output[1].Item }, AttributesToExport = new[] { "item_id", "object_name", "object_type" },
+                },
             });
 
             Assert.Same(output.Item, updated.Output[0].Item);
-            Assert.Equal("REQ-1\trenamed\n", session.Read(exported.TransientFileReadTickets[0]));
+            Assert.Equal("REQ-1\trenamed\tItem\nREQ-2\tREQ-2 name\tRequirement\n", session.Read(exported.TransientFileReadTickets[0]));
             Assert.NotEqual(output.ItemRev.Uid, updated.Output[0].ItemRev.Uid);
         }
 
