@@ -155,7 +155,7 @@ namespace Garsato.Server
             foreach (ImportFromApplicationInputData data in input.getInputs())
             {
                 string text = ReadWriteTicket(data.getTransientFileWriteTicket());
-                foreach (string line in text.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                foreach (string line in text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     string uid = CreateOrFind(null, data.getCreateSpecElementType(), response.getServiceData());
                     SetAttribute(uid, "object_name", line);
@@ -324,11 +324,11 @@ namespace Garsato.Server
             return text;
         }
 
-        /// <summary>The text of the file that a write ticket names.</summary>
+        /// <summary>The text of the file in the volume that a write ticket names.</summary>
         private string ReadWriteTicket(string ticket)
         {
             string path = Path.Combine(volumeFolder, ticket);
-            if (!File.Exists(path))
+            if (Path.GetFileName(ticket) != ticket || !File.Exists(path))
                 throw new ServiceException("No file for write ticket " + ticket + ".");
             return File.ReadAllText(path);
         }

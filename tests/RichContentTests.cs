@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Services.Strong.Requirementsmanagement._2007_01.RequirementsManagement;
 using Garsato.Soa.Client.Model;
@@ -31,14 +32,20 @@ namespace Tests
         }
 
         [Fact]
-        public void SetRichContentWithATicketThatNamesNoFileThrows()
+        public void SetRichContentWithATicketThatNamesNoFileInTheVolumeThrows()
         {
             using Session session = new Session();
+            using Session other = new Session();
             ItemRevision revision = session.CreateParts("REQ-1")[0].ItemRev;
+            string outside = Path.Combine(other.Volume, other.Write("outside.txt", "not in the volume"));
 
             Assert.Throws<ServiceException>(() => session.Service.SetRichContent(new[]
             {
                 new SetContentInput { ObjectToProcess = revision, TransientFileWriteTicket = "missing.txt" },
+            }));
+            Assert.Throws<ServiceException>(() => session.Service.SetRichContent(new[]
+            {
+                new SetContentInput { ObjectToProcess = revision, TransientFileWriteTicket = outside },
             }));
         }
 
@@ -49,7 +56,7 @@ namespace Tests
 
             ImportFromApplicationResponse imported = session.Service.ImportFromApplication(new[]
             {
-                new ImportFromApplicationInputData { TransientFileWriteTicket = session.Write("spec.txt", "Brakes\r\n\r\nLights\n"), CreateSpecElementType = "Item" },
+                new ImportFromApplicationInputData { TransientFileWriteTicket = session.Write("spec.txt", "Brakes\r\n\r\n  Lights\n"), CreateSpecElementType = "Item" },
             });
             ExportToApplicationResponse exported = session.Service.ExportToApplication(new[]
             {
@@ -58,7 +65,7 @@ namespace Tests
 
             Assert.Equal(2, imported.ResultObjects.Length);
             Assert.All(imported.ResultObjects, o => Assert.IsType<Item>(o));
-            Assert.Equal("Brakes\nLights\n", session.Read(exported.TransientFileReadTickets[0]));
+            Assert.Equal("Brakes\n  Lights\n", session.Read(exported.TransientFileReadTickets[0]));
         }
 
         [Fact]
