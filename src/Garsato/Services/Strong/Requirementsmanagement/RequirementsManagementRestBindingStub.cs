@@ -1360,7 +1360,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
         public static OpenStdNoteResponse toLocal(Garsato.Schemas.Requirementsmanagement._2009_10.Requirementsmanagement.OpenStdNoteResponse wire, Garsato.Soa.Internal.Client.Model.PopulateModel modelManager)
         {
             OpenStdNoteResponse local = new OpenStdNoteResponse();
-            local.SreviceData = modelManager.LoadServiceData(wire.getServiceData());
+            local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
             IList wireTcDataArrayList4 = wire.getOpenNoteObjectsDetails();
             local.OpenNoteObjectsDetails = new OpenStdNoteContents[wireTcDataArrayList4.Count];
             for (int ii = 0; ii < wireTcDataArrayList4.Count; ++ii)

@@ -4,7 +4,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement._2009_10.RequirementsMa
 {
 	public class OpenStdNoteResponse
 	{
-		public ServiceData		SreviceData;
+		public ServiceData		ServiceData;
 		public OpenStdNoteContents[]		OpenNoteObjectsDetails = new OpenStdNoteContents[] { };
 
 	}	 
