@@ -63,7 +63,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
         {
             localConnection = connection;
             restSender = connection.Sender;
-            modelManager = (Garsato.Soa.Internal.Client.Model.PopulateModel)connection.ModelManager;
+            modelManager = connection.ModelManager;
 
             StrongObjectFactory.Init();
         }
@@ -75,7 +75,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.ObjectToProcess == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.ObjectToProcess).Uid);
+                al3.setUid(local.ObjectToProcess.Uid);
             wire.setObjectToProcess(al3);
             wire.setTransientFileWriteTicket(local.TransientFileWriteTicket);
             return wire;
@@ -109,7 +109,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.ObjectToProcess == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.ObjectToProcess).Uid);
+                al3.setUid(local.ObjectToProcess.Uid);
             wire.setObjectToProcess(al3);
             wire.setApplicationFormat(local.ApplicationFormat);
             wire.setTemplateId(local.TemplateId);
@@ -183,7 +183,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Dataset == null)
                 al1.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al1.setUid(((ModelObjectImpl)local.Dataset).Uid);
+                al1.setUid(local.Dataset.Uid);
             wire.setDataset(al1);
             wire.setCreateNewVersion(local.CreateNewVersion);
 
@@ -218,7 +218,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Object == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObject)local.Object).Uid);
+                al2.setUid(local.Object.Uid);
             wire.setObject(al2);
             return wire;
         }
@@ -239,7 +239,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Object == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObject)local.Object).Uid);
+                al2.setUid(local.Object.Uid);
             wire.setObject(al2);
             return wire;
         }
@@ -260,7 +260,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Dataset == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObjectImpl)local.Dataset).Uid);
+                al2.setUid(local.Dataset.Uid);
             wire.setDataset(al2);
 
             System.Collections.ArrayList commitInfoArrayList3 = new ArrayList();
@@ -351,7 +351,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Object == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObject)local.Object).Uid);
+                al2.setUid(local.Object.Uid);
             wire.setObject(al2);
             wire.setClientId(local.ClientId);
             wire.setRelationTypeName(local.RelationTypeName);
@@ -390,7 +390,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Object == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObject)local.Object).Uid);
+                al2.setUid(local.Object.Uid);
             wire.setObject(al2);
             wire.setRelationTypeName(local.RelationTypeName);
             wire.setTypeName(local.TypeName);
@@ -430,7 +430,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Dataset == null)
                 al4.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al4.setUid(((ModelObjectImpl)local.Dataset).Uid);
+                al4.setUid(local.Dataset.Uid);
             wire.setDataset(al4);
             wire.setName(local.Name);
             wire.setDescription(local.Description);
@@ -529,7 +529,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.ItemRevision == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObjectImpl)local.ItemRevision).Uid);
+                al2.setUid(local.ItemRevision.Uid);
             wire.setItemRevision(al2);
             wire.setRevId(local.RevId);
 
@@ -576,7 +576,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Item == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.Item).Uid);
+                al3.setUid(local.Item.Uid);
             wire.setItem(al3);
             wire.setItemId(local.ItemId);
             wire.setItemType(local.ItemType);
@@ -600,7 +600,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Folder == null)
                 al9.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al9.setUid(((ModelObjectImpl)local.Folder).Uid);
+                al9.setUid(local.Folder.Uid);
             wire.setFolder(al9);
             return wire;
         }
@@ -668,13 +668,13 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.Item == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObjectImpl)local.Item).Uid);
+                al2.setUid(local.Item.Uid);
             wire.setItem(al2);
             Garsato.Schemas.Soa._2006_03.Base.ModelObject al3 = new Garsato.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.ItemRev == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.ItemRev).Uid);
+                al3.setUid(local.ItemRev.Uid);
             wire.setItemRev(al3);
 
             System.Collections.ArrayList datasetOutputArrayList4 = new ArrayList();
@@ -766,7 +766,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             local.ResultObjects = new ModelObject[wireTcDataArrayList4.Count];
             for (int ii = 0; ii < wireTcDataArrayList4.Count; ++ii)
             {
-                local.ResultObjects[ii] = (ModelObject)modelManager.LoadObjectData((Garsato.Schemas.Soa._2006_03.Base.ModelObject)wireTcDataArrayList4[ii]);
+                local.ResultObjects[ii] = modelManager.LoadObjectData((Garsato.Schemas.Soa._2006_03.Base.ModelObject)wireTcDataArrayList4[ii]);
             }
             return local;
         }
@@ -1171,7 +1171,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.ObjectToProcess == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.ObjectToProcess).Uid);
+                al3.setUid(local.ObjectToProcess.Uid);
             wire.setObjectToProcess(al3);
             wire.setApplicationFormat(local.ApplicationFormat);
             wire.setTemplateId(local.TemplateId);
@@ -1304,13 +1304,13 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.StandardNote == null)
                 al3.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al3.setUid(((ModelObjectImpl)local.StandardNote).Uid);
+                al3.setUid(local.StandardNote.Uid);
             wire.setStandardNote(al3);
             Garsato.Schemas.Soa._2006_03.Base.ModelObject al4 = new Garsato.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.StdNoteRelation == null)
                 al4.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al4.setUid(((ModelObjectImpl)local.StdNoteRelation).Uid);
+                al4.setUid(local.StdNoteRelation.Uid);
             wire.setStdNoteRelation(al4);
             return wire;
         }
@@ -1418,7 +1418,7 @@ namespace Garsato.Services.Strong.Requirementsmanagement
             if (local.StandardNote == null)
                 al2.setUid(Garsato.Soa.Client.Model.NullModelObject.NULL_ID);
             else
-                al2.setUid(((ModelObjectImpl)local.StandardNote).Uid);
+                al2.setUid(local.StandardNote.Uid);
             wire.setStandardNote(al2);
             wire.setNoteText(local.NoteText);
             return wire;

@@ -16,7 +16,7 @@ namespace Garsato.Services.Internal.Strong.Requirementsmanagement
 		{
 			localConnection = connection;
 			this.restSender = connection.Sender;
-			this.modelManager = (PopulateModel)connection.ModelManager;	
+			this.modelManager = connection.ModelManager;	
 
 
 
